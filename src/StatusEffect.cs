@@ -97,14 +97,19 @@ namespace Minecraft_Command_Editor
         /// </summary>
         private void comboBox_StatusEffect_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            // Item 0 is the heading, so the effect at item k is row k - 1, and the heading has no ID.
+            if (comboBox_StatusEffect.SelectedIndex < 1)
+            {
+                return;
+            }
             AccessManager.Open(GlobalVariable.Path.db_StatusEffect);
             if (radioButton_113Up.Checked == true)
             { /*1.13 and up radio button is selected*/
-                label_StatusEffectID.Text = AccessManager.GetDataSet("SELECT * FROM StatusEffect").Tables[0].Rows[comboBox_StatusEffect.SelectedIndex]["Minecraft ID"].ToString();
+                label_StatusEffectID.Text = AccessManager.GetDataSet("SELECT * FROM StatusEffect").Tables[0].Rows[comboBox_StatusEffect.SelectedIndex - 1]["Minecraft ID"].ToString();
             }
             else
             {
-                label_StatusEffectID.Text = AccessManager.GetDataSet("SELECT * FROM StatusEffect").Tables[0].Rows[comboBox_StatusEffect.SelectedIndex]["JEID"].ToString();
+                label_StatusEffectID.Text = AccessManager.GetDataSet("SELECT * FROM StatusEffect").Tables[0].Rows[comboBox_StatusEffect.SelectedIndex - 1]["JEID"].ToString();
             }
             AccessManager.Close();
         }
