@@ -29,10 +29,10 @@ namespace Minecraft_Command_Editor
             // Start and length are character offsets into the text assigned at the end of this
             // method, so editing that text means recomputing these. The two e-mail strings must
             // equal the case labels in the click handler, or they fall through to Process.Start.
-            linkLabel_BugSubmission.Links.Add(7, 11, @"http://www.mcbbs.net/?1234567");
-            linkLabel_BugSubmission.Links.Add(20, 43, @"http://www.mcbbs.net/thread-123456-1-1.html");
-            linkLabel_BugSubmission.Links.Add(71, 19, @"alvovo@sina.com");
-            linkLabel_BugSubmission.Links.Add(92, 19, @"alvovo@163.com");
+            linkLabel_BugSubmission.Links.Add(7, 7, @"http://www.mcbbs.net/?1234567");
+            linkLabel_BugSubmission.Links.Add(16, 43, @"http://www.mcbbs.net/thread-123456-1-1.html");
+            linkLabel_BugSubmission.Links.Add(67, 15, @"alvovo@sina.com");
+            linkLabel_BugSubmission.Links.Add(84, 14, @"alvovo@163.com");
 
             // For example: "<title.About> - Minecraft Command Editor <version>".
             this.Text = CoreExtensionSupportLib.jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "title.About") + " - Minecraft Command Editor " + GlobalVariable.Versions.MCE;
