@@ -172,7 +172,7 @@ namespace Minecraft_Command_Editor
             {
                 string errInfoText = jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "errInfo." + errorInfo);
                 string[] buttonText = new string[1] { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK") };
-                Ex.MsgBox.Show("errInfo." + errInfoText, jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, buttonText);
+                Ex.MsgBox.Show(errInfoText, jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Error"), MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, buttonText);
             }
             else
             {

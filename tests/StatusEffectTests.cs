@@ -97,16 +97,16 @@ namespace Minecraft_Command_Editor.Tests
         {
             string[] before = Logs();
             PickEffect(1);
-            Assert.Contains("No target is chosen.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
+            Assert.Equal("No target is chosen.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
             Assert.Equal("/effect <player> minecraft:speed 1 1 false", Find<TextBox>("textBox_Command").Text);
 
             TypePlayer("");
-            Assert.Contains("Please type a player name.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
+            Assert.Equal("Please type a player name.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
 
             TypePlayer("Steve");
             PickEffect(0);
             Find<RadioButton>("radioButton_1122Down").Checked = true;
-            Assert.Contains("No effect is chosen.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
+            Assert.Equal("No effect is chosen.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
             Assert.Equal("/effect Steve <effect> 1 1 false", Find<TextBox>("textBox_Command").Text);
             Assert.Empty(Logs().Except(before));
         }
