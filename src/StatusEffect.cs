@@ -260,27 +260,35 @@ namespace Minecraft_Command_Editor
            {   
                 IsHideParticles = "false";
            }
+           //Version: 1.13 + names the subcommand before the player
+           string Give = "";
+           string Clear = Player + " clear";
+           if (radioButton_113Up.Checked == true)
+           {
+                Give = "give ";
+                Clear = "clear " + Player;
+           }
            //Whole Output
            string lastNoESlash;
 
             //Whole Output(without "/")
             if (StatusEffect == "clear")
             {
-                lastNoESlash = "effect " + Player + " clear";
+                lastNoESlash = "effect " + Clear;
             }
             else
             {
-                lastNoESlash = "effect " + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
+                lastNoESlash = "effect " + Give + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
             }
             //Whole Output(with "/")
             string lastWithESlash;
             if (StatusEffect == "clear")
             {
-                lastWithESlash = "/effect " + Player + " clear";
+                lastWithESlash = "/effect " + Clear;
             }
             else
             {
-                lastWithESlash = "/effect " + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
+                lastWithESlash = "/effect " + Give + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
             }
             //Return the correct one
             if (checkBox_WithSingleSlash.Checked == true)

@@ -58,16 +58,16 @@ namespace Minecraft_Command_Editor.Tests
             PickEffect(1);
             Find<ComboBox>("comboBox_Player").SelectedIndex = 1;
 
-            Assert.Equal("/effect @a minecraft:speed 1 1 false", Create());
+            Assert.Equal("/effect give @a minecraft:speed 1 1 false", Create());
             string log = Assert.Single(Logs().Except(before));
-            Assert.Contains("Command: '/effect @a minecraft:speed 1 1 false'", File.ReadAllText(log));
+            Assert.Contains("Command: '/effect give @a minecraft:speed 1 1 false'", File.ReadAllText(log));
 
             Find<CheckBox>("checkBox_WithSingleSlash").Checked = false;
             Find<CheckBox>("checkBox_IsHideParticles").Checked = true;
             Find<NumericUpDown>("numericUpDown_Seconds").Value = 30;
             Find<NumericUpDown>("numericUpDown_Amplifier").Value = 2;
             TypePlayer("Steve");
-            Assert.Equal("effect Steve minecraft:speed 30 2 true", Create());
+            Assert.Equal("effect give Steve minecraft:speed 30 2 true", Create());
         }
 
         [Fact]
@@ -89,6 +89,8 @@ namespace Minecraft_Command_Editor.Tests
 
             PickEffect(effects.Items.Count - 1);
             Assert.Equal("clear", id.Text);
+            Assert.Equal("/effect clear Steve", Create());
+            Find<RadioButton>("radioButton_1122Down").Checked = true;
             Assert.Equal("/effect Steve clear", Create());
         }
 
@@ -98,7 +100,7 @@ namespace Minecraft_Command_Editor.Tests
             string[] before = Logs();
             PickEffect(1);
             Assert.Equal("No target is chosen.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
-            Assert.Equal("/effect <player> minecraft:speed 1 1 false", Find<TextBox>("textBox_Command").Text);
+            Assert.Equal("/effect give <player> minecraft:speed 1 1 false", Find<TextBox>("textBox_Command").Text);
 
             TypePlayer("");
             Assert.Equal("Please type a player name.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Create())));
@@ -118,7 +120,7 @@ namespace Minecraft_Command_Editor.Tests
             TypePlayer("Alex");
             Create();
             Assert.Contains("Copied to the clipboard.", Assert.Single(FormHelper.AnswerBoxes(DialogResult.OK, () => Find<Button>("button_Copy").PerformClick())));
-            Assert.Equal("/effect Alex minecraft:slowness 1 1 false", Clipboard.GetText());
+            Assert.Equal("/effect give Alex minecraft:slowness 1 1 false", Clipboard.GetText());
         }
 
         [Fact]
