@@ -140,15 +140,15 @@ namespace Minecraft_Command_Editor
             comboBox_StatusEffect_SelectionChangeCommitted(sender, e);
         }
         /// <summary>
-        /// Writes one file per command. The time fields are joined without padding, so 09:05:03.007
-        /// gives the name suffix 9537.
+        /// Writes one file per command. The time fields are padded, so 09:05:03.007 gives the name
+        /// suffix 090503007.
         /// </summary>
         public void CreateLog(string category, string text) // write log with timestamp in filename
         {
             DateTime now = new DateTime();
             now = DateTime.Now;
             string FileText = "Time: '" + now.Year + "." + now.Month + "." + now.Day + " " + now.Hour + ":" + now.Minute + ":" + now.Second + ":" + now.Millisecond + "'\r\nCategory: '" + category + "'\r\nCommand: '" + text + "'\r\n";
-            FileManager.Create(GlobalVariable.Path.mainRun + "/history/" + now.Year + "-" + now.Month + "-" + now.Day + "-" + now.Hour + now.Minute + now.Second + now.Millisecond + ".log", FileText);
+            FileManager.Create(GlobalVariable.Path.mainRun + "/history/" + now.Year + "-" + now.Month + "-" + now.Day + "-" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + now.Millisecond.ToString("000") + ".log", FileText);
         }
 
         /// <summary>
