@@ -67,7 +67,9 @@ namespace Minecraft_Command_Editor
                 itime = 1;
             }
             string n = itime.ToString();
+            System.Drawing.Image lastFrame = pictureBox_Icon.Image;
             pictureBox_Icon.Image = System.Drawing.Image.FromFile(GlobalVariable.Path.mainRun + "resources/icon/software/icon" + n + " 160x160.png");
+            lastFrame.Dispose();
             itime++;
         }
 
