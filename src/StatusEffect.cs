@@ -72,7 +72,7 @@ namespace Minecraft_Command_Editor
             button_Search.Text = jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "btn.Search");
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void StatusEffect_Load(object sender, EventArgs e)
         {
             Icon = new Icon(GlobalVariable.Path.mainRun + "resources/icon/software/icon1 16x16.ico");
             label_StatusEffectID.Focus();
@@ -145,8 +145,7 @@ namespace Minecraft_Command_Editor
         /// </summary>
         public void CreateLog(string category, string text) // write log with timestamp in filename
         {
-            DateTime now = new DateTime();
-            now = DateTime.Now;
+            DateTime now = DateTime.Now;
             string FileText = "Time: '" + now.Year + "." + now.Month + "." + now.Day + " " + now.Hour + ":" + now.Minute + ":" + now.Second + ":" + now.Millisecond + "'\r\nCategory: '" + category + "'\r\nCommand: '" + text + "'\r\n";
             FileManager.Create(GlobalVariable.Path.mainRun + "/history/" + now.Year + "-" + now.Month + "-" + now.Day + "-" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + now.Millisecond.ToString("000") + ".log", FileText);
         }
@@ -269,35 +268,35 @@ namespace Minecraft_Command_Editor
                 Clear = "clear " + Player;
            }
            //Whole Output
-           string lastNoESlash;
+           string lastNoSlash;
 
             //Whole Output(without "/")
             if (StatusEffect == "clear")
             {
-                lastNoESlash = "effect " + Clear;
+                lastNoSlash = "effect " + Clear;
             }
             else
             {
-                lastNoESlash = "effect " + Give + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
+                lastNoSlash = "effect " + Give + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
             }
             //Whole Output(with "/")
-            string lastWithESlash;
+            string lastWithSlash;
             if (StatusEffect == "clear")
             {
-                lastWithESlash = "/effect " + Clear;
+                lastWithSlash = "/effect " + Clear;
             }
             else
             {
-                lastWithESlash = "/effect " + Give + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
+                lastWithSlash = "/effect " + Give + Player + " " + StatusEffect + " " + Seconds + " " + Amplifier + " " + IsHideParticles;
             }
             //Return the correct one
             if (checkBox_WithSingleSlash.Checked == true)
             {
-                command = lastWithESlash;
+                command = lastWithSlash;
             }
             else
             {
-                command = lastNoESlash;
+                command = lastNoSlash;
             }
         }
         /// <summary>
@@ -572,7 +571,7 @@ namespace Minecraft_Command_Editor
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "状态效果 - Minecraft Command Editor";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.StatusEffect_FormClosed);
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.StatusEffect_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Seconds)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Amplifier)).EndInit();
             this.ResumeLayout(false);
