@@ -157,7 +157,7 @@ namespace Minecraft_Command_Editor
 
         #endregion
 
-        private static int itime = 2;
+        private static int iconFrame = 2;
         private System.Windows.Forms.PictureBox pictureBox_Icon;
         private System.Windows.Forms.Label label_Ver;
         private System.Windows.Forms.Label label_ContactInfo;

@@ -15,8 +15,8 @@ namespace Minecraft_Command_Editor
         {
             // Every close, however it is triggered, creates and shows a new Homepage instead of
             // reusing an existing one.
-            Homepage FMainMenu = new Homepage();
-            FMainMenu.Show();
+            Homepage homepage = new Homepage();
+            homepage.Show();
         }
 
         private void About_Load(object sender, EventArgs e)
@@ -55,22 +55,21 @@ namespace Minecraft_Command_Editor
         }
 
         /// <summary>
-        /// itime is static and starts at 2, so with the 500 ms interval the frames run icon2,
+        /// iconFrame is static and starts at 2, so with the 500 ms interval the frames run icon2,
         /// icon3, icon4, icon1 and repeat. Load shows icon1 first, and the position carries over
         /// between About instances.
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
             // Resetting when the value reaches 5 keeps the frame number within 1–4.
-            if (itime == 5)
+            if (iconFrame == 5)
             {
-                itime = 1;
+                iconFrame = 1;
             }
-            string n = itime.ToString();
             System.Drawing.Image lastFrame = pictureBox_Icon.Image;
-            pictureBox_Icon.Image = System.Drawing.Image.FromFile(GlobalVariable.Path.mainRun + "resources/icon/software/icon" + n + " 160x160.png");
+            pictureBox_Icon.Image = System.Drawing.Image.FromFile(GlobalVariable.Path.mainRun + "resources/icon/software/icon" + iconFrame + " 160x160.png");
             lastFrame.Dispose();
-            itime++;
+            iconFrame++;
         }
 
         private void linkLabel_QQ_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
