@@ -9,8 +9,8 @@ namespace Minecraft_Command_Editor
 {
     public class Settings : Form
     {
-        // 列 comboBox_Lang.SelectedIndex 值
-        private static int line_comboBox_Lang_SelectedIndex;
+        // 上次 comboBox_Lang.SelectedIndex 值
+        private static int last_comboBox_Lang_SelectedIndex;
 
         private TabControl tabControl;
         private TabPage tabPage_General;
@@ -45,22 +45,22 @@ namespace Minecraft_Command_Editor
                 // the remembered index unchanged.
                 case "de-de":
                     comboBox_Lang.SelectedIndex = 1;
-                    line_comboBox_Lang_SelectedIndex = 1;
+                    last_comboBox_Lang_SelectedIndex = 1;
                     break;
 
                 case "en-us":
                     comboBox_Lang.SelectedIndex = 2;
-                    line_comboBox_Lang_SelectedIndex = 2;
+                    last_comboBox_Lang_SelectedIndex = 2;
                     break;
 
                 case "zh-cn":
                     comboBox_Lang.SelectedIndex = 3;
-                    line_comboBox_Lang_SelectedIndex = 3;
+                    last_comboBox_Lang_SelectedIndex = 3;
                     break;
 
                 case "zh-tw":
                     comboBox_Lang.SelectedIndex = 4;
-                    line_comboBox_Lang_SelectedIndex = 4;
+                    last_comboBox_Lang_SelectedIndex = 4;
                     break;
             }
 
@@ -96,8 +96,8 @@ namespace Minecraft_Command_Editor
         private void Settings_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Every close opens a new start page instance.
-            Homepage Form = new Homepage();
-            Form.Show();
+            Homepage homepage = new Homepage();
+            homepage.Show();
         }
 
         /// <summary>
@@ -110,13 +110,13 @@ namespace Minecraft_Command_Editor
             switch (comboBox_Lang.SelectedIndex)
             {
                 case 1:
-                    if (line_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
+                    if (last_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
                     {
                         // The config is written before the prompt, so Cancel still applies the new
                         // language at the next start.
                         ConfigManager.UpdateConfig(GlobalVariable.Path.GlobalConfig, "lang", "de-de");
-                        string[] Button = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
-                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, Button) == DialogResult.OK)
+                        string[] buttonText = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
+                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, buttonText) == DialogResult.OK)
                         {
                             // Exit only asks the message loops to end, so the new process is
                             // started while this handler still runs.
@@ -127,11 +127,11 @@ namespace Minecraft_Command_Editor
                     break;
 
                 case 2:
-                    if (line_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
+                    if (last_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
                     {
                         ConfigManager.UpdateConfig(GlobalVariable.Path.GlobalConfig, "lang", "en-us");
-                        string[] Button = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
-                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, Button) == DialogResult.OK)
+                        string[] buttonText = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
+                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, buttonText) == DialogResult.OK)
                         {
                             Application.Exit();
                             System.Diagnostics.Process.Start(Assembly.GetExecutingAssembly().Location);
@@ -140,11 +140,11 @@ namespace Minecraft_Command_Editor
                     break;
 
                 case 3:
-                    if (line_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
+                    if (last_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
                     {
                         ConfigManager.UpdateConfig(GlobalVariable.Path.GlobalConfig, "lang", "zh-cn");
-                        string[] Button = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
-                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, Button) == DialogResult.OK)
+                        string[] buttonText = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
+                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, buttonText) == DialogResult.OK)
                         {
                             Application.Exit();
                             System.Diagnostics.Process.Start(Assembly.GetExecutingAssembly().Location);
@@ -153,11 +153,11 @@ namespace Minecraft_Command_Editor
                     break;
 
                 case 4:
-                    if (line_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
+                    if (last_comboBox_Lang_SelectedIndex != comboBox_Lang.SelectedIndex)
                     {
                         ConfigManager.UpdateConfig(GlobalVariable.Path.GlobalConfig, "lang", "zh-tw");
-                        string[] Button = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
-                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, Button) == DialogResult.OK)
+                        string[] buttonText = { jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.OK"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.btnTitle.Cancel") };
+                        if (Ex.MsgBox.Show(jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Info.SuccessfullyChangedLanguage"), jsonAnalysis.GetValueInString(GlobalVariable.mceFile.Lang, "msgbox.Title.Tip"), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, buttonText) == DialogResult.OK)
                         {
                             Application.Exit();
                             System.Diagnostics.Process.Start(Assembly.GetExecutingAssembly().Location);
@@ -168,7 +168,7 @@ namespace Minecraft_Command_Editor
 
             // This is updated even after Cancel or on the heading item, so choosing the same entry
             // again does not prompt a second time.
-            line_comboBox_Lang_SelectedIndex = comboBox_Lang.SelectedIndex;
+            last_comboBox_Lang_SelectedIndex = comboBox_Lang.SelectedIndex;
         }
 
         private void button_InstallNetFramework472_Click(object sender, EventArgs e)
